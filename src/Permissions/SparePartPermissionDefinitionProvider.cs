@@ -116,6 +116,8 @@ namespace Jalrinix.SparePart.Permissions
                 MultiTenancySides.Both);
             requestRole.AddChild(SparePartPermissions.Request.MoveStoreForm, L("Permission:MoveStoreForm"),
                 MultiTenancySides.Both);
+            requestRole.AddChild(SparePartPermissions.Request.ApplyPlanForm, L("Permission:ApplyPlanForm"),
+                MultiTenancySides.Both);
 
             //告警设置MENU
             var productWarningSettingsRole = sparePartGroup.AddPermission(

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using System;
 using Jalrinix.SparePart.WorkFlows;
 using Jalrinix.SparePart.Store;
+using RequestFormDto = Jalrinix.SparePart.RequestProductForms.Dtos.RequestFormDto;
+using QueryRequestFormDto = Jalrinix.SparePart.RequestProductForms.Dtos.QueryRequestFormDto;
 
 namespace Jalrinix.SparePart.RequestProductForms
 {

@@ -17,10 +17,10 @@ namespace Jalrinix.SparePart.Store
         Task DeleteAsync(Guid id);
         Task<PagedResultDto<ApplyProductPlanDto>> GetQueryByPageAsync(GetApplyProductPlanDto param);
         /// <summary>
-        /// The type name is qualified with AbpFlowable.Dtos, as the using directives do not bring
-        /// it into scope.
+        /// The type name is qualified with Jalrinix.AbpFlowable.Dtos, as the using directives do
+        /// not bring it into scope.
         /// </summary>
-        Task WorkflowCallback(AbpFlowable.Dtos.ProcessCallbackRequestDto input);
+        Task WorkflowCallback(Jalrinix.AbpFlowable.Dtos.ProcessCallbackRequestDto input);
         /// <summary>
         /// Cancels with the same payload type the requisition forms use.
         /// </summary>

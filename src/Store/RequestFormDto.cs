@@ -1,4 +1,4 @@
-using Jalrinix.SparePart.AbpFlowable;
+using Jalrinix.SparePart.RequestProductForms.AbpFlowable;
 using Jalrinix.SparePart.Products;
 using SparePart.Core;
 using System;

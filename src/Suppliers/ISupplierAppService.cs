@@ -4,6 +4,7 @@ using Volo.Abp.Application.Dtos;
 using Jalrinix.SparePart.Store;
 using Volo.Abp.Application.Services;
 using Jalrinix.SparePart.Suppliers.Dtos;
+using SupplierDto = Jalrinix.SparePart.Suppliers.Dtos.SupplierDto;
 
 namespace Jalrinix.SparePart.Suppliers
 {

@@ -1,4 +1,3 @@
-using Jalrinix.SparePart.Products.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

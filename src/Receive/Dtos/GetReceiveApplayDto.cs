@@ -1,5 +1,3 @@
-using Jalrinix.SparePart.Core.Permissions;
-using Jalrinix.SparePart.Products.Models;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -1,4 +1,3 @@
-using Jalrinix.SparePart.Core.Permissions;
 using SparePart.Core;
 using System;
 using Volo.Abp.Application.Dtos;

@@ -4,7 +4,6 @@ using SparePart.Core;
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Auditing;
 
 namespace Jalrinix.SparePart.RequestProductForms.Dtos
 {

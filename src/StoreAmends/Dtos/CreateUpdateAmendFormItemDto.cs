@@ -1,4 +1,3 @@
-using Jalrinix.SparePart.Products.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 

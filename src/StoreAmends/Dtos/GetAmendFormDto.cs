@@ -1,4 +1,3 @@
-using Jalrinix.SparePart.Products.Models;
 using SparePart.Core;
 using System;
 using Volo.Abp.Application.Dtos;

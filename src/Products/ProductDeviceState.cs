@@ -1,0 +1,9 @@
+namespace Jalrinix.SparePart.Products
+{
+    /// <summary>
+    /// Device state.
+    /// </summary>
+    public enum ProductDeviceState
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SparePart.Core
+{
+    /// <summary>
+    /// 请领单状态
+    /// </summary>
+    public enum RequestProductFormStateEnum
+    {
+    }
+}

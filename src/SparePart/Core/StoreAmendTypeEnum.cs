@@ -1,0 +1,9 @@
+namespace SparePart.Core
+{
+    /// <summary>
+    /// 调号类型
+    /// </summary>
+    public enum StoreAmendTypeEnum
+    {
+    }
+}
