@@ -45,15 +45,15 @@ namespace Jalrinix.SparePart.Store
         /// </summary>
         public string GetKey()
         {
-            // Key parts are concatenated with no separator, so different inputs can yield the same
-            // key. SkipCount and MaxResultCount are summed, e.g. skip 10 take 20 and skip 20 take
-            // 10 both give "30". Dates keep only the day.
-            return Sorting
-                + (StartDate.HasValue ? StartDate.Value.ToString("yyyy-MM-dd") : "")
-                    + (EndDate.HasValue ? EndDate.Value.ToString("yyyy-MM-dd") : "")
-                    + (RoomId.HasValue ? RoomId.Value.ToString() : "")
-                    + (MaxResultCount + SkipCount).ToString()
-                    + (string.IsNullOrWhiteSpace(Keyword) ? "" : Keyword);
+            // Key parts are separated by "|", and Sorting is led by its length, so different inputs
+            // yield different keys. SkipCount and MaxResultCount are kept apart. Dates keep only
+            // the day.
+            return Sorting?.Length + ":" + Sorting
+                + "|" + (StartDate.HasValue ? StartDate.Value.ToString("yyyy-MM-dd") : "")
+                    + "|" + (EndDate.HasValue ? EndDate.Value.ToString("yyyy-MM-dd") : "")
+                    + "|" + (RoomId.HasValue ? RoomId.Value.ToString() : "")
+                    + "|" + MaxResultCount + "|" + SkipCount
+                    + "|" + (string.IsNullOrWhiteSpace(Keyword) ? "" : Keyword);
         }
     }
 }

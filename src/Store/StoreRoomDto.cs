@@ -10,11 +10,6 @@ namespace Jalrinix.SparePart.Store
     public class StoreRoomDto : EntityDto<Guid>
     {
         /// <summary>
-        /// This Id hides the Id inherited from EntityDto&lt;Guid&gt;, so code holding the base type
-        /// reads that one.
-        /// </summary>
-        public Guid Id { get; set; }
-        /// <summary>
         /// 库房编码
         /// </summary>
         public string RoomCode { get; set; }
