@@ -8,8 +8,8 @@ namespace Jalrinix.SparePart.Store
 {
     /// <summary>
     /// Items uses CreateRequestFormItemDto from the request-form namespace, not
-    /// CreateApplyProducPlanItemDto below. [Required] on the non-nullable value properties never
-    /// fails, because an omitted value binds to its default.
+    /// CreateApplyProducPlanItemDto below. The [Required] value properties are nullable, so an
+    /// omitted value fails.
     /// </summary>
     public class CreateApplyProductPlanDto
     {
@@ -17,17 +17,17 @@ namespace Jalrinix.SparePart.Store
         /// 开始时间
         /// </summary>
         [Required]
-        public DateTime BegPlanUseDate { get; set; }
+        public DateTime? BegPlanUseDate { get; set; }
         /// <summary>
         /// 结束时间
         /// </summary>
         [Required]
-        public DateTime EndPlanUseDate { get; set; }
+        public DateTime? EndPlanUseDate { get; set; }
         /// <summary>
         /// 领用类型（1维修类；2库房类  3工程类）
         /// </summary>
         [Required]
-        public int BusinessType { get; set; }
+        public int? BusinessType { get; set; }
         /// <summary>
         /// 申请人
         /// </summary>
@@ -45,7 +45,7 @@ namespace Jalrinix.SparePart.Store
         /// 申请申购状态
         /// </summary>
         [Required]
-        public ApplyProductPlanStateEnum State { get; set; }
+        public ApplyProductPlanStateEnum? State { get; set; }
         /// <summary>
         /// 用途地点
         /// </summary>
@@ -61,8 +61,7 @@ namespace Jalrinix.SparePart.Store
     }
 
     /// <summary>
-    /// [Required] on a non-nullable Guid or decimal cannot catch omission; a missing value binds as
-    /// Guid.Empty or 0.
+    /// ProductId and Num are nullable so that [Required] catches omission.
     /// </summary>
     public class CreateApplyProducPlanItemDto
     {
@@ -70,11 +69,11 @@ namespace Jalrinix.SparePart.Store
         /// 领用产品Id
         /// </summary>
         [Required(ErrorMessage = "领用产品不能为空！")]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 申请数量
         /// </summary>
         [Required(ErrorMessage = "领用数量不能为空！")]
-        public decimal Num { get; set; }
+        public decimal? Num { get; set; }
     }
 }

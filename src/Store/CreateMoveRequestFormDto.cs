@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace Jalrinix.SparePart.Store
 {
     /// <summary>
-    /// Source and target rooms are non-nullable, so [Required] cannot catch omission; equal rooms
+    /// Source and target rooms are nullable so that [Required] catches omission; equal rooms
     /// are not rejected here.
     /// </summary>
     public class CreateMoveRequestFormDto
@@ -14,12 +14,12 @@ namespace Jalrinix.SparePart.Store
         /// 移出库房
         /// </summary>
         [Required(ErrorMessage = "请选择移出的仓库！")]
-        public Guid RoomId { get; set; }
+        public Guid? RoomId { get; set; }
         /// <summary>
         /// 移入库房
         /// </summary>
         [Required(ErrorMessage = "请选择移入的仓库！")]
-        public Guid ToRoomId { get; set; }
+        public Guid? ToRoomId { get; set; }
         /// <summary>
         /// 申请人
         /// </summary>

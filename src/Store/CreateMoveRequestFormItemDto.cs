@@ -12,11 +12,11 @@ namespace Jalrinix.SparePart.Store
         /// 领用产品Id
         /// </summary>
         [Required(ErrorMessage = "领用产品不能为空！")]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 领用数量
         /// </summary>
         [Required(ErrorMessage = "领用数量不能为空！")]
-        public decimal Num { get; set; }
+        public decimal? Num { get; set; }
     }
 }

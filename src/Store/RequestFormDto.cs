@@ -27,7 +27,7 @@ public class CreateRequestFormDto
     /// 审批部门
     /// </summary>
     [Required(ErrorMessage = "审批部门不能为空")]
-    public Guid AuditOrganizationUnitId { get; set; }
+    public Guid? AuditOrganizationUnitId { get; set; }
 
     /// <summary>
     /// 请领人
@@ -76,13 +76,13 @@ public class CreateRequestFormItemDto
     /// 物品id
     /// </summary>
     [Required(ErrorMessage = "领用产品不能为空！")]
-    public Guid ProductId { get; set; }
+    public Guid? ProductId { get; set; }
 
     /// <summary>
     /// 领用数量
     /// </summary>
     [Required(ErrorMessage = "领用数量不能为空！")]
-    public decimal Num { get; set; }
+    public decimal? Num { get; set; }
 }
 
 public class QueryRequestFormDto : PagedAndSortedResultRequestDto

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using Jalrinix.SparePart.Store;
 using Xunit;
 
@@ -21,6 +22,17 @@ public class ValidationTests
         var error = Assert.Single(Validate(new CreateSupplierDto()));
         Assert.Equal("供应商名称不能为空！", error.ErrorMessage);
         Assert.Empty(Validate(new CreateSupplierDto { SupplierName = "华东供应商" }));
+    }
+
+    [Fact]
+    public void Omitted_ids_and_quantities_fail_their_required_rules()
+    {
+        Assert.Equal(new[] { "领用产品不能为空！", "领用数量不能为空！" },
+            Validate(new RequestProductForms.Dtos.CreateRequestFormItemDto()).Select(e => e.ErrorMessage));
+        Assert.Equal(new[] { "请选择移出的仓库！", "请选择移入的仓库！" },
+            Validate(new CreateMoveRequestFormDto()).Select(e => e.ErrorMessage));
+        Assert.Equal(new[] { "领用产品不能为空！", "领用数量不能为空！" },
+            Validate(new CreateMoveRequestFormItemDto()).Select(e => e.ErrorMessage));
     }
 
     [Fact]

@@ -6,8 +6,8 @@ using SparePart.Core;
 namespace Jalrinix.SparePart.Inventories.Dtos;
 
 /// <summary>
-/// Filter for per-day stock statistics. Begin and End are non-nullable DateTimes, so [Required]
-/// cannot reject an omitted value; it arrives as DateTime.MinValue.
+/// Filter for per-day stock statistics. Begin and End are nullable, so [Required] rejects an
+/// omitted value.
 /// </summary>
 public class InventoryDayRequestDto
 {
@@ -23,9 +23,9 @@ public class InventoryDayRequestDto
         };
     }
 
-    [Required] public DateTime Begin { get; set; }
+    [Required] public DateTime? Begin { get; set; }
 
-    [Required] public DateTime End { get; set; }
+    [Required] public DateTime? End { get; set; }
 
     public Guid? ProductCategoryId { get; set; }
 

@@ -19,7 +19,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 申请类型
         /// </summary>
         [Required]
-        public int BusinessType { get; set; }
+        public int? BusinessType { get; set; }
         /// <summary>
         /// 计划使用日期
         /// </summary>
@@ -28,7 +28,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 采购部门id
         /// </summary>
         [Required]
-        public Guid DepartmentId { get; set; }
+        public Guid? DepartmentId { get; set; }
         /// <summary>
         /// 采购部门名称
         /// </summary>
@@ -65,7 +65,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 采购申请单状态（0：采购中，1：备货中，2：备货完成）
         /// </summary>
         [Required]
-        public PurchaseApplayEnum Status { get; set; }
+        public PurchaseApplayEnum? Status { get; set; }
         /// <summary>
         /// Free-text note. It is separate from the cancel reason, which is carried only on the read
         /// model.

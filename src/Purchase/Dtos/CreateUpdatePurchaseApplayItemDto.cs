@@ -18,7 +18,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 产品Id
         /// </summary>
         [Required]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 物资名称
         /// </summary>
@@ -35,7 +35,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 申请数量
         /// </summary>
         [Required]
-        public decimal ApplayNumber { get; set; }
+        public decimal? ApplayNumber { get; set; }
         /// <summary>
         /// 计划单价
         /// </summary>

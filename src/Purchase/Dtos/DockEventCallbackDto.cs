@@ -17,7 +17,7 @@ namespace Jalrinix.SparePart.Purchase.Dtos
         /// 采购申请Id
         /// </summary>
         [Required]
-        public Guid ApplayId { get; set; }
+        public Guid? ApplayId { get; set; }
         /// <summary>
         /// 对接流程实例Id
         /// </summary>

@@ -22,7 +22,7 @@ namespace Jalrinix.SparePart.Receive.Dtos
         /// 业务类型(1普通诊疗，2特殊诊疗，3危设操作)
         /// </summary>
         [Required]
-        public int BusinessType { get; set; }
+        public int? BusinessType { get; set; }
         /// <summary>
         /// 领用业务编号 普通诊疗：病人ID ，特殊诊疗：会诊申请单号，危设操作：模块ID
         /// </summary>
@@ -40,7 +40,7 @@ namespace Jalrinix.SparePart.Receive.Dtos
         /// 库房
         /// </summary>
         [Required]
-        public Guid RoomId { get; set; }
+        public Guid? RoomId { get; set; }
         /// <summary>
         /// 库房名称
         /// </summary>
@@ -49,7 +49,7 @@ namespace Jalrinix.SparePart.Receive.Dtos
         /// 领用科室
         /// </summary>
         [Required]
-        public Guid DepartmentId { get; set; }
+        public Guid? DepartmentId { get; set; }
 
         /// <summary>
         /// 领用科室名称
@@ -90,7 +90,7 @@ namespace Jalrinix.SparePart.Receive.Dtos
         /// 物值ID
         /// </summary>
         [Required]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 物资名称
         /// </summary>
@@ -108,7 +108,7 @@ namespace Jalrinix.SparePart.Receive.Dtos
         /// 物资领用数量
         /// </summary>
         [Required]
-        public decimal ApplayNumber { get; set; }
+        public decimal? ApplayNumber { get; set; }
 
         /// <summary>
         /// 货架id

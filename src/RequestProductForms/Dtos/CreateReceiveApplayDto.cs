@@ -14,7 +14,7 @@ namespace Jalrinix.SparePart.RequestProductForms.Dtos
         /// 业务类型(1普通诊疗，2特殊诊疗，3危设操作)
         /// </summary>
         [Required]
-        public int BusinessType { get; set; }
+        public int? BusinessType { get; set; }
         /// <summary>
         /// 领用业务编号 普通诊疗：病人ID ，特殊诊疗：会诊申请单号，危设操作：模块ID
         /// </summary>
@@ -31,13 +31,13 @@ namespace Jalrinix.SparePart.RequestProductForms.Dtos
         /// 领用科室
         /// </summary>
         [Required]
-        public Guid RoomId { get; set; }
+        public Guid? RoomId { get; set; }
 
         /// <summary>
         /// 领用科室组织机构
         /// </summary>
         [Required]
-        public Guid DepartmentId { get; set; }
+        public Guid? DepartmentId { get; set; }
 
         /// <summary>
         /// 领用科室组织机构名称
@@ -63,13 +63,13 @@ namespace Jalrinix.SparePart.RequestProductForms.Dtos
         /// 物值ID
         /// </summary>
         [Required]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
 
         /// <summary>
         /// 物资领用数量
         /// </summary>
         [Required]
-        public decimal ApplayNumber { get; set; }
+        public decimal? ApplayNumber { get; set; }
 
         /// <summary>
         /// 备注

@@ -81,8 +81,7 @@ namespace Jalrinix.SparePart.RequestProductForms.Dtos
 
 
     /// <summary>
-    /// Required on non-nullable value types cannot catch an omitted value, because ProductId
-    /// defaults to Guid.Empty and Num to 0 and both pass.
+    /// ProductId and Num are nullable so that Required catches an omitted value.
     /// </summary>
     public class CreateRequestFormItemDto
     {
@@ -90,11 +89,11 @@ namespace Jalrinix.SparePart.RequestProductForms.Dtos
         /// 领用产品
         /// </summary>
         [Required(ErrorMessage = "领用产品不能为空！")]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 领用数量
         /// </summary>
         [Required(ErrorMessage = "领用数量不能为空！")]
-        public decimal Num { get; set; }
+        public decimal? Num { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace Jalrinix.SparePart.StoreAmends.Dtos
         /// 校正前库存单据Id
         /// </summary>
         [Required]
-        public Guid InOutFormId { get; set; }
+        public Guid? InOutFormId { get; set; }
         /// <summary>
         /// 备注
         /// </summary>

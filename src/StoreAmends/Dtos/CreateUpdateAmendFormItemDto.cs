@@ -13,7 +13,7 @@ namespace Jalrinix.SparePart.StoreAmends.Dtos
         /// 产品ID
         /// </summary>
         [Required]
-        public Guid ProductId { get; set; }
+        public Guid? ProductId { get; set; }
         /// <summary>
         /// 偏差数量
         /// </summary>
