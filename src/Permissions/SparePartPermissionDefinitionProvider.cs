@@ -88,20 +88,20 @@ namespace Jalrinix.SparePart.Permissions
             storeAreaRole.AddChild(SparePartPermissions.StoreArea.Delete, L("Permission:Delete"), MultiTenancySides.Both);
 
             //库存管理MENU
-            var inventoruRole = sparePartGroup.AddPermission(
+            var inventoryRole = sparePartGroup.AddPermission(
                 SparePartPermissions.Inventory.Default, L("Permission:InventoryManagement"),
                 MultiTenancySides.Both);
             // Inventory has no Create, Update or Delete children. Its actions are the stock
             // operations and warnings instead.
-            inventoruRole.AddChild(SparePartPermissions.Inventory.InStore, L("Permission:InStore"),
+            inventoryRole.AddChild(SparePartPermissions.Inventory.InStore, L("Permission:InStore"),
                 MultiTenancySides.Both);
-            inventoruRole.AddChild(SparePartPermissions.Inventory.OutStore, L("Permission:OutStore"),
+            inventoryRole.AddChild(SparePartPermissions.Inventory.OutStore, L("Permission:OutStore"),
                 MultiTenancySides.Both);
-            inventoruRole.AddChild(SparePartPermissions.Inventory.CheckStore, L("Permission:CheckStore"),
+            inventoryRole.AddChild(SparePartPermissions.Inventory.CheckStore, L("Permission:CheckStore"),
                 MultiTenancySides.Both);
-            inventoruRole.AddChild(SparePartPermissions.Inventory.InventoryWarning, L("Permission:InventoryWarning"),
+            inventoryRole.AddChild(SparePartPermissions.Inventory.InventoryWarning, L("Permission:InventoryWarning"),
                 MultiTenancySides.Both);
-            inventoruRole.AddChild(SparePartPermissions.Inventory.ExpiredProductWarning,
+            inventoryRole.AddChild(SparePartPermissions.Inventory.ExpiredProductWarning,
                 L("Permission:ExpiredProductWarning"), MultiTenancySides.Both);
 
             //申请表MENU
@@ -141,7 +141,7 @@ namespace Jalrinix.SparePart.Permissions
             taggingRole.AddChild(SparePartPermissions.Tagging.Delete, L("Permission:Delete"), MultiTenancySides.Both);
 
             //3D库房权限
-            var storehouseRole = sparePartGroup.AddPermission(
+            sparePartGroup.AddPermission(
                 SparePartPermissions.ThreeDStorehouse, L("Permission:3DStorehouse"),
                 MultiTenancySides.Both);
 
