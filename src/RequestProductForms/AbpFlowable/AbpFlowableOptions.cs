@@ -20,11 +20,11 @@ namespace Jalrinix.SparePart.RequestProductForms.AbpFlowable
         /// <summary>
         /// 特诊流程Key
         /// </summary>
-        public string ProcessDefinitionKey_especial { get; set; } = Jalrinix.SparePart.RequestProductForms.AbpFlowable.AbpFlowableOptions.ConstProcessDefinitionKey1;
+        public string ProcessDefinitionKey_especial { get; set; } = ConstProcessDefinitionKey1;
         /// <summary>
         /// 通诊流程Key
         /// </summary>
-        public string ProcessDefinitionKey_generic { get; set; } = Jalrinix.SparePart.RequestProductForms.AbpFlowable.AbpFlowableOptions.ConstProcessDefinitionKey2;
+        public string ProcessDefinitionKey_generic { get; set; } = ConstProcessDefinitionKey2;
         /// <summary>
         /// 特诊药剂流程key
         /// </summary>
